@@ -315,12 +315,12 @@ namespace Lormebex.Pappa
 
 				render.Write(",grupa etniczna matki: " + o + ",");
 				
-				// A weight of 30 kg or less, including the 0.0 default from Initialize, is treated
-				// as not entered and is left out of the report.
+				// A weight of 30 kg or less, or a height of 30 cm or less, including the 0 defaults
+				// from Initialize, is treated as not entered and is left out of the report.
 				if (GetDouble(MATERNAL_WEIGHT) > 30)
 						render.Write(" waga matki: " + Math.Round(GetDouble(MATERNAL_WEIGHT)).ToString(INV) + " kg, ");
 
-				if (GetDouble(MATERNAL_WEIGHT) > 30)
+				if (GetDouble(MATERNAL_HEIGHT) > 30)
 						render.Write(" wzrost matki: " + Math.Round(GetDouble(MATERNAL_HEIGHT)).ToString(INV) + " cm, ");
 
  				int n = GetInt(MATERNAL_CHECK);
@@ -350,18 +350,18 @@ namespace Lormebex.Pappa
 				if ((n | 16) == n)
 					render.Write("Diabetes type I, ");
 
-				if ((n | 32) == n)
+				if ((n | 64) == n)
 					render.Write("Diabetes type II, ");
 
-				if ((n | 64) == n)
+				if ((n | 128) == n)
 					render.Write("Systemic lupus erythematosus, ");
 
-				if ((n | 64) == n)
+				if ((n | 32) == n)
 					render.Write("Anti-phospholipid syndrome, ");
 
 				if ((n | 2) == n)
 				{
-					if ((n | 64) == n)
+					if ((n | 256) == n)
 						render.Write("PE w poprzedniej ciąży, ");
 					
 	                render.Write("wiek ciąży przy porodzie: " + GetInt(MATERNAL_PREVIOUS_GA_W).ToString() + "+" + GetInt(MATERNAL_PREVIOUS_GA_D).ToString() );
