@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Text.RegularExpressions;
 
 namespace Lormebex.Printing
@@ -43,15 +44,7 @@ namespace Lormebex.Printing
         /// </summary>
         public override string ToString()
         {
-            List<string> text = new List<string>();
-            foreach (List<KeyValuePair<Font, string>> line in lines)
-            {
-                string s = "";
-                foreach (KeyValuePair<Font, string> piece in line)
-                    s += piece.Value;
-                text.Add(s);
-            }
-            return string.Join("\n", text);
+            return string.Join("\n", lines.Select(line => string.Concat(line.Select(piece => piece.Value))));
         }
 
         /// <summary>
