@@ -355,6 +355,13 @@ namespace Lormebex.Pappa
 
         private void radioButtonFLT1raw_CheckedChanged(object sender, EventArgs e)
         {
+            sFLTraw.Enabled = radioButtonFLT1raw.Checked;
+            callChangeState();
+        }
+
+        private void radioButtonPLGFraw_CheckedChanged(object sender, EventArgs e)
+        {
+            PLGFraw.Enabled = radioButtonPLGFraw.Checked;
             callChangeState();
         }
 
@@ -851,7 +858,7 @@ namespace Lormebex.Pappa
             this.dateTimePickerPLGF.ValueChanged += new EventHandler(this.dateTimePickerPLGF_ValueChanged);
             SetupAutoLabel(this.label21, "label21", "Data pobrania próbek", 15, 16, 110, 13, 14);
             SetupRadioButton(this.radioButtonPLGFraw, "radioButtonPLGFraw", "serum PLGF", false, 21, 51, 83, 0);
-            this.radioButtonPLGFraw.CheckedChanged += new EventHandler(this.radioButtonULhCG_CheckedChanged);
+            this.radioButtonPLGFraw.CheckedChanged += new EventHandler(this.radioButtonPLGFraw_CheckedChanged);
             SetupRadioButton(this.radioButtonPLGFMoM, "radioButtonPLGFMoM", "serum PLGF", true, 21, 76, 83, 3);
             this.radioButtonPLGFMoM.CheckedChanged += new EventHandler(this.radioButtonMoMhCG_CheckedChanged);
             SetupSystemLabel(this.label23, "label23", "MoM", 245, 76, 34, 5);

@@ -83,7 +83,7 @@ namespace Lormebex.Pappa.Tests
         }
 
         [Fact]
-        public void ChoosingMomEnablesTheMomBoxOnly()
+        public void ChoosingAUnitEnablesItsBoxOnly()
         {
             Pappa pappa;
             NewExamination(out pappa);
@@ -96,6 +96,20 @@ namespace Lormebex.Pappa.Tests
 
             Assert.True(pappa.pappaMom.Enabled);
             Assert.False(pappa.pappaUl.Enabled);
+            Assert.True(pappa.hcgMom.Enabled);
+            Assert.False(pappa.hcgUl.Enabled);
+
+            pappa.checkBoxPLGF.Checked = true;
+            pappa.checkBoxsFLT1.Checked = true;
+            pappa.radioButtonPLGFMoM.Checked = true;
+            pappa.radioButtonFLTmom.Checked = true;
+            Assert.False(pappa.PLGFraw.Enabled);
+            Assert.False(pappa.sFLTraw.Enabled);
+
+            pappa.radioButtonPLGFraw.Checked = true;
+            pappa.radioButtonFLT1raw.Checked = true;
+            Assert.True(pappa.PLGFraw.Enabled);
+            Assert.True(pappa.sFLTraw.Enabled);
             Assert.True(pappa.hcgMom.Enabled);
             Assert.False(pappa.hcgUl.Enabled);
         }
