@@ -359,7 +359,7 @@ namespace Lormebex.Pappa
 				if ((n | 32) == n)
 					render.Write("Anti-phospholipid syndrome, ");
 
-				if ((n | 2) == n)
+				if ((n | 2) != n)
 				{
 					if ((n | 256) == n)
 						render.Write("PE w poprzedniej ciąży, ");
@@ -376,7 +376,9 @@ namespace Lormebex.Pappa
 				render.Write(" ");
 				// ANALYZERS is indexed by the combo box SelectedIndex. Its entries must stay in
 				// the same order as the combo box items, or the report names a different analyzer.
-				render.Write(ANALYZERS[GetInt(ANALYSIS_DEVICE)]);
+				// -1, saved when no analyzer is chosen, names none.
+				if (GetInt(ANALYSIS_DEVICE) >= 0)
+					render.Write(ANALYZERS[GetInt(ANALYSIS_DEVICE)]);
 				render.Write(".");
 		    }
 
@@ -437,7 +439,8 @@ namespace Lormebex.Pappa
 				// hCG draw.
 				render.Write("Data pobrania próbek: " + GetDateTime(DATE_ANALYSISPLGF).ToShortDateString());
 				render.Write(" ");
-				render.Write(ANALYZERS[GetInt(ANALYSIS_DEVICEPLGFT)]);
+				if (GetInt(ANALYSIS_DEVICEPLGFT) >= 0)
+					render.Write(ANALYZERS[GetInt(ANALYSIS_DEVICEPLGFT)]);
 				render.Write(".");
 				// Same radio rule as PAPP-A, but no unit is written for the raw PlGF value.
 				int h = GetInt(RADIO_PLGF);
@@ -473,7 +476,8 @@ namespace Lormebex.Pappa
 
 				render.Write("Data pobrania próbek: " + GetDateTime(DATE_ANALYSISSFLT).ToShortDateString());
 				render.Write(" ");
-				render.Write(ANALYZERS[GetInt(ANALYSIS_DEVICEsFLT1)]);
+				if (GetInt(ANALYSIS_DEVICEsFLT1) >= 0)
+					render.Write(ANALYZERS[GetInt(ANALYSIS_DEVICEsFLT1)]);
 				render.Write(".");
 				// Same radio rule as PlGF: 2 gives raw value plus MoM, 1 gives MoM only.
 				int h = GetInt(RADIO_sFLT1);

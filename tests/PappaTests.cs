@@ -235,6 +235,16 @@ namespace Lormebex.Pappa.Tests
             Assert.Contains("Mean arterial pressure: Data pobrania próbek: " + day + ".92.5, ", report);
             Assert.Contains("sFLT-1: Data pobrania próbek: " + day + " Analizator BRAHMS Kryptor.1.2 MoM, ", report);
             Assert.Contains("Mean uterine artery PI: Data pobrania próbek: " + day + ".1.6, ", report);
+
+            // No analyzer chosen: the report names none.
+            pappa.comboBoxAnalizator.SelectedIndex = -1;
+            pappa.comboBoxAnalizerPLGF.SelectedIndex = -1;
+            pappa.comboBoxsFLYAnalyzer.SelectedIndex = -1;
+            report = Report(data, pappa);
+
+            Assert.Contains("Data pobrania próbek: " + day + " .Data pobrania", report);
+            Assert.Contains("PLGF: Data pobrania próbek: " + day + " .35 (0.8 MoM), ", report);
+            Assert.Contains("sFLT-1: Data pobrania próbek: " + day + " .1.2 MoM, ", report);
         }
 
         [Fact]
@@ -263,22 +273,24 @@ namespace Lormebex.Pappa.Tests
             pappa.WeightMaternal.Text = "70";
             pappa.checkBoxDiabetesII.Checked = true;
             pappa.checkBoxSystemicLupusErythematosus.Checked = true;
+            pappa.checkBoxPreviousPE.Checked = true;
+            pappa.maternalPrevW.Text = "38";
+            pappa.maternalPrevD.Text = "2";
 
             string report = Report(data, pappa);
 
-            Assert.Contains(",grupa etniczna matki: mieszana, waga matki: 70 kg, niepaląca, kolejny poród, zapłodnienie spontaniczne.Diabetes type II, Systemic lupus erythematosus, Mean arterial pressure", report);
+            Assert.Contains(",grupa etniczna matki: mieszana, waga matki: 70 kg, niepaląca, kolejny poród, zapłodnienie spontaniczne.Diabetes type II, Systemic lupus erythematosus, PE w poprzedniej ciąży, wiek ciąży przy porodzie: 38+2Mean arterial pressure", report);
 
             pappa.WeightMaternal.Text = "30";
             pappa.HeightMaternal.Text = "165";
             pappa.checkBoxDiabetesII.Checked = false;
             pappa.checkBoxSmoker.Checked = pappa.checkBoxIVF.Checked = true;
-            pappa.checkBoxNulliparous.Checked = pappa.checkBoxPreviousPE.Checked = true;
+            pappa.checkBoxNulliparous.Checked = true;
             pappa.checkBoxChronicHypertension.Checked = pappa.checkBoxDiabetesI.Checked = true;
             pappa.checkBoxAntiPhospholipidSyndrome.Checked = true;
-            pappa.maternalPrevW.Text = "38";
-            pappa.maternalPrevD.Text = "2";
 
-            Assert.Contains(", wzrost matki: 165 cm, paląca, pierwszy poród, zapłodnienie IVF.chronic hypertension, Diabetes type I, Systemic lupus erythematosus, Anti-phospholipid syndrome, PE w poprzedniej ciąży, wiek ciąży przy porodzie: 38+2", Report(data, pappa));
+            // A first delivery has no previous pregnancy to tell of.
+            Assert.Contains(", wzrost matki: 165 cm, paląca, pierwszy poród, zapłodnienie IVF.chronic hypertension, Diabetes type I, Systemic lupus erythematosus, Anti-phospholipid syndrome, Mean arterial pressure", Report(data, pappa));
         }
 
         [Fact]
