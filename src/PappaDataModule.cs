@@ -278,7 +278,7 @@ namespace Lormebex.Pappa
 		/// Appends the Polish summary paragraph to the report and returns the same render for
 		/// chaining.
 		/// </summary>
-		public override Lormebex.Printing.Render FillRender(Lormebex.Printing.Render render)
+		public override Render FillRender(Render render)
 		{
 			// The section heading is written once if any marker is checked. The values that follow
 			// are appended on the same line.
