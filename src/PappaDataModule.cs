@@ -35,7 +35,7 @@ namespace Lormebex.Pappa
 
 		
 		public static readonly string CHECKPAPPA = "pappacheck";
-		public static readonly string CHECHHCG = "hcgcheck";
+		public static readonly string CHECKHCG = "hcgcheck";
 		public static readonly string MATERNAL_WEIGHT = "matweight";
 		public static readonly string MATERNAL_CHECK = "matcheck";
 
@@ -60,8 +60,8 @@ namespace Lormebex.Pappa
 		public static readonly string UAPI_RAWKEY = "uapilab";
 
 		public static readonly string CHECKMAP = "mapcheck";
-		public static readonly string CHECSFLT1 = "sfltcheck";
-		public static readonly string CHECkPLGF = "plgfcheck";
+		public static readonly string CHECKSFLT1 = "sfltcheck";
+		public static readonly string CHECKPLGF = "plgfcheck";
 		public static readonly string CHECKUAPI = "uapicheck";
 
 		public static readonly string MATERNAL_HEIGHT = "matheight";
@@ -107,13 +107,13 @@ namespace Lormebex.Pappa
 			this[ANALYSIS_DEVICEsFLT1] = 0;
 			
 			this[CHECKPAPPA] = false;
-			this[CHECHHCG] = false;
+			this[CHECKHCG] = false;
 			this[CHECKLR] = false;
 
 			this[CHECKMAP] = false;
 			this[CHECKUAPI] = false;
-			this[CHECkPLGF] = false;
-			this[CHECSFLT1] = false;
+			this[CHECKPLGF] = false;
+			this[CHECKSFLT1] = false;
 
 			// 2 selects the raw-plus-MoM radio option, so a new form shows both the concentration
 			// and its MoM.
@@ -162,12 +162,12 @@ namespace Lormebex.Pappa
 				this[HCG_LRT13KEY] = pappa.lrT13.DoubleValue;
 
 				this[CHECKPAPPA] = pappa.checkBoxPappa.Checked;
-				this[CHECHHCG] = pappa.checkBoxhcga.Checked;
+				this[CHECKHCG] = pappa.checkBoxhcga.Checked;
 				this[CHECKLR] = pappa.checkBoxLR.Checked;
 				this[CHECKMAP] = pappa.checkBoxMAP.Checked;
 				this[CHECKUAPI] = pappa.checkBoxuaPI.Checked;
-				this[CHECkPLGF] = pappa.checkBoxPLGF.Checked;
-				this[CHECSFLT1] = pappa.checkBoxsFLT1.Checked;
+				this[CHECKPLGF] = pappa.checkBoxPLGF.Checked;
+				this[CHECKSFLT1] = pappa.checkBoxsFLT1.Checked;
 
 				// GetRadioData stores the chosen radio option as an int. FillRender compares it
 				// against 1, 2 and 3.
@@ -230,11 +230,11 @@ namespace Lormebex.Pappa
 
 				pappa.checkBoxPappa.Checked = GetBool(CHECKPAPPA);
 				pappa.checkBoxLR.Checked = GetBool(CHECKLR);
-				pappa.checkBoxhcga.Checked = GetBool(CHECHHCG);
+				pappa.checkBoxhcga.Checked = GetBool(CHECKHCG);
 				pappa.checkBoxMAP.Checked = GetBool(CHECKMAP);
 				pappa.checkBoxuaPI.Checked = GetBool(CHECKUAPI);
-				pappa.checkBoxPLGF.Checked = GetBool(CHECkPLGF);
-				pappa.checkBoxsFLT1.Checked = GetBool(CHECSFLT1);
+				pappa.checkBoxPLGF.Checked = GetBool(CHECKPLGF);
+				pappa.checkBoxsFLT1.Checked = GetBool(CHECKSFLT1);
 
 				this.SetRadioData(RADIO_PAPPA, pappa.groupBoxPappa);
 				this.SetRadioData(RADIO_HCG, pappa.groupBoxHcga);
@@ -282,7 +282,7 @@ namespace Lormebex.Pappa
 		{
 			// The section heading is written once if any marker is checked. The values that follow
 			// are appended on the same line.
-			if ( GetBool(CHECKPAPPA) || GetBool(CHECHHCG) || GetBool(CHECKLR) || GetBool(CHECKMAP) || GetBool(CHECKUAPI) || GetBool(CHECkPLGF) || GetBool(CHECSFLT1))
+			if ( GetBool(CHECKPAPPA) || GetBool(CHECKHCG) || GetBool(CHECKLR) || GetBool(CHECKMAP) || GetBool(CHECKUAPI) || GetBool(CHECKPLGF) || GetBool(CHECKSFLT1))
 			{
 				render.Font(Render.DefaultBoldFont);
 				render.Write("Parametry biochemiczne surowicy matki");
@@ -293,8 +293,8 @@ namespace Lormebex.Pappa
 			// or when any preeclampsia marker (MAP, UtA-PI, PlGF, sFlt-1) is checked. Options 1
 			// and 2 alone leave it out.
 			if ((GetBool(CHECKPAPPA) && GetInt(RADIO_PAPPA) == 3)
-				 || (GetBool(CHECHHCG) && (GetInt(RADIO_HCG) == 3)) 
-				|| GetBool(CHECKMAP) || GetBool(CHECKUAPI) || GetBool(CHECkPLGF) || GetBool(CHECSFLT1))
+				 || (GetBool(CHECKHCG) && (GetInt(RADIO_HCG) == 3)) 
+				|| GetBool(CHECKMAP) || GetBool(CHECKUAPI) || GetBool(CHECKPLGF) || GetBool(CHECKSFLT1))
 			{
 	
 				// These indices must follow the item order of comboBoxEthnic. Any other index,
@@ -370,7 +370,7 @@ namespace Lormebex.Pappa
 
 			}
 
-			if (GetBool(CHECKPAPPA) || GetBool(CHECHHCG))
+			if (GetBool(CHECKPAPPA) || GetBool(CHECKHCG))
 			{
 				render.Write("Data pobrania próbek: " + GetDateTime(DATE_ANALYSIS).ToShortDateString());
 				render.Write(" ");
@@ -402,11 +402,11 @@ namespace Lormebex.Pappa
 
 				// The separator is written only when hCG follows, so the PAPP-A and hCG values
 				// read as one list.
-				if (GetBool(CHECHHCG))
+				if (GetBool(CHECKHCG))
 					render.Write(", ");
 			}
 			
-			if (GetBool(CHECHHCG))
+			if (GetBool(CHECKHCG))
 			{
 				render.Write("Wolna ß-hCG: ");
 
@@ -430,7 +430,7 @@ namespace Lormebex.Pappa
 				render.Write("Ryzyko lab. T21/T18/T13: " + GetDouble(HCG_LRT21KEY).ToString(INV) + "/" + GetDouble(HCG_LRT18KEY).ToString(INV) + "/" + GetDouble(HCG_LRT13KEY).ToString(INV));
 			}
 
-			if (GetBool(CHECkPLGF))
+			if (GetBool(CHECKPLGF))
 			{
 
 				render.Write("PLGF: ");
@@ -469,7 +469,7 @@ namespace Lormebex.Pappa
 
 			}
 
-			if (GetBool(CHECSFLT1))
+			if (GetBool(CHECKSFLT1))
 			{
 
 				render.Write("sFLT-1: ");
