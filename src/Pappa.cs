@@ -98,7 +98,7 @@ namespace Lormebex.Pappa
         public NumericTextBox MAPraw;
         public CheckBox checkBoxsFLT1;
         public GroupBox groupBoxSFLT1;
-        public ComboBox comboBoxsFLYAnalyzer;
+        public ComboBox comboBoxsFLTAnalyzer;
         public DateTimePicker dateTimePickerFLT1;
         private Label label22;
         public RadioButton radioButtonFLT1raw;
@@ -333,7 +333,7 @@ namespace Lormebex.Pappa
         /// The sFLT-1 analyser combo is wired to both this and SelectedIndexChanged, so one pick
         /// can notify twice.
         /// </summary>
-        private void comboBoxsFLYAnalyzer_TextChanged(object sender, EventArgs e)
+        private void comboBoxsFLTAnalyzer_TextChanged(object sender, EventArgs e)
         {
             callChangeState();
         }
@@ -365,7 +365,7 @@ namespace Lormebex.Pappa
             callChangeState();
         }
 
-        private void comboBoxsFLYAnalyzer_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBoxsFLTAnalyzer_SelectedIndexChanged(object sender, EventArgs e)
         {
             callChangeState();
         }
@@ -542,7 +542,7 @@ namespace Lormebex.Pappa
             this.label26 = new Label();
             this.checkBoxsFLT1 = new CheckBox();
             this.groupBoxSFLT1 = new GroupBox();
-            this.comboBoxsFLYAnalyzer = new ComboBox();
+            this.comboBoxsFLTAnalyzer = new ComboBox();
             this.dateTimePickerFLT1 = new DateTimePicker();
             this.label22 = new Label();
             this.radioButtonFLT1raw = new RadioButton();
@@ -703,7 +703,7 @@ namespace Lormebex.Pappa
             this.checkBoxsFLT1.CheckedChanged += new EventHandler(this.checkBoxsFLT1_CheckedChanged);
 
             // groupBoxSFLT1
-            this.groupBoxSFLT1.Controls.Add(this.comboBoxsFLYAnalyzer);
+            this.groupBoxSFLT1.Controls.Add(this.comboBoxsFLTAnalyzer);
             this.groupBoxSFLT1.Controls.Add(this.dateTimePickerFLT1);
             this.groupBoxSFLT1.Controls.Add(this.label22);
             this.groupBoxSFLT1.Controls.Add(this.radioButtonFLT1raw);
@@ -713,9 +713,9 @@ namespace Lormebex.Pappa
             this.groupBoxSFLT1.Controls.Add(this.sFLTmom);
             SetupSubGroup(this.groupBoxSFLT1, "groupBoxSFLT1", false, 479, 355, 101, 15);
 
-            SetupAnalyzerCombo(this.comboBoxsFLYAnalyzer, "comboBoxsFLYAnalyzer", 248, 47, 16);
-            this.comboBoxsFLYAnalyzer.SelectedIndexChanged += new EventHandler(this.comboBoxsFLYAnalyzer_SelectedIndexChanged);
-            this.comboBoxsFLYAnalyzer.TextChanged += new EventHandler(this.comboBoxsFLYAnalyzer_TextChanged);
+            SetupAnalyzerCombo(this.comboBoxsFLTAnalyzer, "comboBoxsFLTAnalyzer", 248, 47, 16);
+            this.comboBoxsFLTAnalyzer.SelectedIndexChanged += new EventHandler(this.comboBoxsFLTAnalyzer_SelectedIndexChanged);
+            this.comboBoxsFLTAnalyzer.TextChanged += new EventHandler(this.comboBoxsFLTAnalyzer_TextChanged);
             SetupDatePicker(this.dateTimePickerFLT1, "dateTimePickerFLT1", 151, 9, 20, 15);
             this.dateTimePickerFLT1.ValueChanged += new EventHandler(this.dateTimePickerFLT1_ValueChanged);
             SetupAutoLabel(this.label22, "label22", "Data pobrania próbek", 15, 16, 110, 13, 14);

@@ -74,7 +74,7 @@ namespace Lormebex.Pappa
 
 		/// <summary>
 		/// Index i here must match item i of comboBoxAnalizator, comboBoxAnalizerPLGF and
-		/// comboBoxsFLYAnalyzer.
+		/// comboBoxsFLTAnalyzer.
 		/// </summary>
 		private String[] ANALYZERS = new String[]{ "Analizator BRAHMS Kryptor", "Analizator Delfia Xpress", "Analizator Roche"};
 
@@ -189,7 +189,7 @@ namespace Lormebex.Pappa
 				// SelectedIndex is stored as it stands, so -1 is saved when no analyzer is chosen.
 				this[ANALYSIS_DEVICE] = pappa.comboBoxAnalizator.SelectedIndex;
 				this[ANALYSIS_DEVICEPLGFT] = pappa.comboBoxAnalizerPLGF.SelectedIndex;
-				this[ANALYSIS_DEVICEsFLT1] = pappa.comboBoxsFLYAnalyzer.SelectedIndex;
+				this[ANALYSIS_DEVICEsFLT1] = pappa.comboBoxsFLTAnalyzer.SelectedIndex;
 				
 				this[DATE_ANALYSIS] = pappa.dataBadania.Value;
 				this[DATE_ANALYSISMAP] = pappa.dateTimePickerMAP.Value;
@@ -249,7 +249,7 @@ namespace Lormebex.Pappa
 
 				pappa.comboBoxAnalizator.SelectedIndex = GetInt(ANALYSIS_DEVICE);
 				pappa.comboBoxAnalizerPLGF.SelectedIndex = GetInt(ANALYSIS_DEVICEPLGFT);
-				pappa.comboBoxsFLYAnalyzer.SelectedIndex = GetInt(ANALYSIS_DEVICEsFLT1);
+				pappa.comboBoxsFLTAnalyzer.SelectedIndex = GetInt(ANALYSIS_DEVICEsFLT1);
 				
 				// Dates made by Initialize from DateTime.Now fall within the default
 				// DateTimePicker range.

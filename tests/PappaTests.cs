@@ -51,7 +51,7 @@ namespace Lormebex.Pappa.Tests
             Assert.False(pappa.radioButtonMoMPappa.Checked);
             Assert.Equal(0, pappa.comboBoxAnalizator.SelectedIndex);
             Assert.Equal(0, pappa.comboBoxAnalizerPLGF.SelectedIndex);
-            Assert.Equal(0, pappa.comboBoxsFLYAnalyzer.SelectedIndex);
+            Assert.Equal(0, pappa.comboBoxsFLTAnalyzer.SelectedIndex);
             Assert.Equal("1", pappa.lrT21.Text);
             Assert.Equal("1", pappa.lrT13.Text);
         }
@@ -239,7 +239,7 @@ namespace Lormebex.Pappa.Tests
             // No analyzer chosen: the report names none.
             pappa.comboBoxAnalizator.SelectedIndex = -1;
             pappa.comboBoxAnalizerPLGF.SelectedIndex = -1;
-            pappa.comboBoxsFLYAnalyzer.SelectedIndex = -1;
+            pappa.comboBoxsFLTAnalyzer.SelectedIndex = -1;
             report = Report(data, pappa);
 
             Assert.Contains("Data pobrania próbek: " + day + " .Data pobrania", report);
