@@ -224,7 +224,7 @@ namespace Lormebex.Pappa
         /// This handler is shared by the T13, T21 and T18 boxes. Edits only notify while the
         /// combined risk box is checked, so typing in a disabled panel never triggers a recompute.
         /// </summary>
-        private void hcglabT21_TextChanged(object sender, EventArgs e)
+        private void lrT21_TextChanged(object sender, EventArgs e)
         {
             if (checkBoxLR.Checked)
                 callChangeState();
@@ -926,13 +926,13 @@ namespace Lormebex.Pappa
             this.sFLTmom.TextChanged += new EventHandler(this.sFLTmom_TextChanged);
 
             SetupNumericBox(this.lrT13, "lrT13", true, 98, 3, 40, 2);
-            this.lrT13.TextChanged += new EventHandler(this.hcglabT21_TextChanged);
+            this.lrT13.TextChanged += new EventHandler(this.lrT21_TextChanged);
 
             SetupNumericBox(this.lrT21, "lrT21", true, 9, 3, 40, 0);
-            this.lrT21.TextChanged += new EventHandler(this.hcglabT21_TextChanged);
+            this.lrT21.TextChanged += new EventHandler(this.lrT21_TextChanged);
 
             SetupNumericBox(this.lrT18, "lrT18", true, 55, 3, 40, 1);
-            this.lrT18.TextChanged += new EventHandler(this.hcglabT21_TextChanged);
+            this.lrT18.TextChanged += new EventHandler(this.lrT21_TextChanged);
 
             SetupNumericBox(this.maternalPrevInterval, "maternalPrevInterval", true, 214, 255, 40, 27);
             SetupNumericBox(this.maternalPrevD, "maternalPrevD", true, 87, 255, 40, 23);
